@@ -141,7 +141,7 @@ public class FrmMotorflashCom : Form
         catch (Exception ex)
         {
             if (token.IsCancellationRequested) return;
-            App.Debug(ex.Message, ct.Page);
+            App.Debug(ex.Message, "Run");
             Status(ex.Message);
         }
     }
