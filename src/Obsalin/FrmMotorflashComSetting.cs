@@ -1,4 +1,5 @@
 using AngleSharp;
+using Newtonsoft.Json;
 using Sunny.UI;
 using System;
 using System.Collections.Generic;
@@ -60,6 +61,8 @@ namespace Obsalin
             InitializeComponent();
 
             Session = session;
+            string savedCfg = JsonConvert.SerializeObject(session.Cfg);
+            FormClosed += (s, e) => { if (DialogResult != DialogResult.OK) JsonConvert.PopulateObject(savedCfg, Session.Cfg); };
             TabOptions.BackColor = this.BackColor;
             TabFilters.BackColor = this.BackColor;
             App.TranslateForms.Add(this);
