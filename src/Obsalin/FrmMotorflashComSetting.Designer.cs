@@ -303,7 +303,7 @@ namespace Obsalin
             this.ClientSize = new System.Drawing.Size(600, 520);
             this.Controls.Add(this.Tab1);
             this.Name = "FrmMotorflashComSetting";
-            this.Load += new System.EventHandler(this.FrmInstagramSetting_Load);
+            this.Load += new System.EventHandler(this.FrmMotorflashComSetting_Load);
             this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
             this.Tab1.ResumeLayout(false);
             this.TabOptions.ResumeLayout(false);

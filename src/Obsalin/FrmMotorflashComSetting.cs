@@ -75,7 +75,7 @@ namespace Obsalin
             if (SdhInit) SetFilterPhoneInitial();
         }
 
-        private void FrmInstagramSetting_Load(object sender, EventArgs e)
+        private void FrmMotorflashComSetting_Load(object sender, EventArgs e)
         {
             SetCfg(Session.Cfg);
             SdhInit = true;
