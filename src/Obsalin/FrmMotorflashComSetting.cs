@@ -18,7 +18,7 @@ namespace Obsalin
 
 
         AppSession Session;
-        bool SdhInit;
+        bool IsLoaded;
 
         private IContainer components = null;
         private UITabControl Tab1;
@@ -29,14 +29,14 @@ namespace Obsalin
         private UILabel LblSecond1;
         private UITextBox IntervalListMin;
         private UILabel LblIntervalList;
-        private UILabel uiLabel11;
+        private UILabel LblDash1;
         private UITextBox IntervalListMax;
-        private UILabel uiLabel7;
+        private UILabel LblDash2;
         private UITextBox IntervalNextPageMax;
         private UILabel LblSecond2;
         private UITextBox IntervalNextPageMin;
         private UILabel LblIntervalNextPage;
-        private UILabel uiLabel1;
+        private UILabel LblDash3;
         private UITextBox IntervalDetailMax;
         private UILabel LblSecond3;
         private UITextBox IntervalDetailMin;
@@ -72,13 +72,13 @@ namespace Obsalin
         private void PhoneFormat_SelectedIndexChanged(object sender, EventArgs e)
         {
             Session.Cfg.PhoneFormat = PhoneFormat.Text;
-            if (SdhInit) SetFilterPhoneInitial();
+            if (IsLoaded) SetFilterPhoneInitial();
         }
 
         private void FrmMotorflashComSetting_Load(object sender, EventArgs e)
         {
             SetCfg(Session.Cfg);
-            SdhInit = true;
+            IsLoaded = true;
             SetFilterPhoneInitial();
         }
 
@@ -96,15 +96,15 @@ namespace Obsalin
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            int SdhBtnOkErr = 0;
+            int step = 0;
             try
             {
-                SdhBtnOkErr = 1;
+                step = 1;
 
                 Session.Cfg.PhoneFormat = PhoneFormat.Text;
                 Session.Cfg.FilterPhoneInitial = FilterPhoneInitial.Text;
 
-                SdhBtnOkErr = 2;
+                step = 2;
                 if (IntervalListMin.Text == Module1.SERT("\u2E6C", 188296796)) IntervalListMin.Text = Module1.SERT("橿", 1589144142);
                 if (IntervalListMax.Text == Module1.SERT("\uED1F", 847151)) IntervalListMax.Text = Module1.SERT("핗", 1440077154);
 
@@ -116,7 +116,7 @@ namespace Obsalin
                 if (StringHelper.Right(FilterUrls.Text, 1) == Module1.SERT("醙", 1303024101)) FilterUrls.Text = StringHelper.Left(FilterUrls.Text, FilterUrls.Text.Length - 1);
 
 
-                SdhBtnOkErr = 3;
+                step = 3;
                 Session.Cfg.Username = Username.Text;
                 Session.Cfg.Password = Password.Text;
                 Session.Cfg.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
@@ -133,14 +133,14 @@ namespace Obsalin
             }
             catch (Exception ex)
             {
-                App.Debug(string.Format(Module1.SERT("꙯ꙝꙊꙙꘜꙏꙙꙈꙈꙕꙒꙛꘜꙏꙈꙙꙌꘜꙇꘌꙁꘜꘆꘜꙇ꘍ꙁ", 393586236), SdhBtnOkErr, ex.Message), Module1.SERT("풭풊풂풋", 719181028));
+                App.Debug(string.Format(Module1.SERT("꙯ꙝꙊꙙꘜꙏꙙꙈꙈꙕꙒꙛꘜꙏꙈꙙꙌꘜꙇꘌꙁꘜꘆꘜꙇ꘍ꙁ", 393586236), step, ex.Message), Module1.SERT("풭풊풂풋", 719181028));
             }
 
         }
 
         private void FilterPhoneInitial_TextChanged(object sender, EventArgs e)
         {
-            if (SdhInit) SetFilterPhoneInitial();
+            if (IsLoaded) SetFilterPhoneInitial();
         }
 
         public void SetCfg(AppSettings cfg)
