@@ -84,8 +84,7 @@ namespace Obsalin
 
         private void BtnReset_Click(object sender, EventArgs e)
         {
-            AppSettings cfg = new();
-            SetCfg(cfg);
+            SetCfg(new AppSettings());
         }
 
         private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
@@ -195,15 +194,14 @@ namespace Obsalin
                 Session.Cfg.FilterPhoneInitial = FilterPhoneInitial.Text;
                 if (!string.IsNullOrEmpty(PhoneFormat.Text) && !string.IsNullOrEmpty(FilterPhoneInitial.Text))
                 {
-                    string format = PhoneFormat.Text;
-                    string str1 = StringHelper.GetBetween(format, Module1.SERT("ꚮ", 777496198), Module1.SERT("쪏", 1180617382));
+                    string prefix = StringHelper.GetBetween(PhoneFormat.Text, Module1.SERT("ꚮ", 777496198), Module1.SERT("쪏", 1180617382));
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
                         string[] filterPhoneInitials = FilterPhoneInitial.Text.Split(new[] { Module1.SERT("冞", 1306153381) }, StringSplitOptions.None);
                         List<string> list = new();
                         foreach (var item in filterPhoneInitials)
                         {
-                            list.Add(str1 + item + Module1.SERT("▗▗", 2030511599));
+                            list.Add(prefix + item + Module1.SERT("▗▗", 2030511599));
                         }
                         ret = string.Join(Module1.SERT("嘕嘙", 1718638137), list);
                     }
@@ -211,7 +209,7 @@ namespace Obsalin
             }
             catch (Exception ex)
             {
-                App.Debug("" + ex.Message, "");
+                App.Debug(ex.Message, "");
             }
             
             FilterPhoneInitialInfo.Text = ret + Module1.SERT("厃厍", 802575277) + CT.Current.PhoneInitial;
