@@ -3,7 +3,6 @@
  * stop and count-reset calls all go to that plug-in form.
  */
 using System.Threading.Tasks;
-using System.Windows.Forms;
 
 namespace Obsalin;
 
@@ -35,7 +34,7 @@ public class AppPlugin : IPlugin2
 
     public void Stop()
     {
-        ((Form)FrmPlugin).Close();
+        FrmPlugin.Close();
     }
 
     public void ResetCount()
