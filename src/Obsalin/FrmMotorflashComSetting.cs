@@ -1,12 +1,8 @@
-using AngleSharp;
 using Newtonsoft.Json;
 using Sunny.UI;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Diagnostics;
-using System.Linq;
-using System.Security.Policy;
 using System.Windows.Forms;
 
 

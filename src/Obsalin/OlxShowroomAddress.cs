@@ -4,7 +4,6 @@
  * included, is stored as text exactly as read, with no parsing or validation. A missing key leaves
  * its property null.
  */
-using System.Runtime.CompilerServices;
 using System.Diagnostics;
 
 namespace Obsalin

@@ -6,7 +6,6 @@
  * missing from the response leave the type defaults: null strings and references, false flags and
  * a zero id.
  */
-using System.Runtime.CompilerServices;
 using System.Diagnostics;
 
 namespace Obsalin
