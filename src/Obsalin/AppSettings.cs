@@ -29,7 +29,7 @@ public class AppSettings
     /// The phone format.
     /// </summary>
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private string filterPhoneFormat;
+    private string phoneFormat;
 
     /// <summary>
     /// The filter urls.
@@ -103,8 +103,8 @@ public class AppSettings
     /// </summary>
     public string PhoneFormat
     {
-        get => this.filterPhoneFormat;
-        set => this.filterPhoneFormat = value;
+        get => this.phoneFormat;
+        set => this.phoneFormat = value;
     }
 
     /// <summary>
